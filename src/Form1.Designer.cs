@@ -1,5 +1,3 @@
-using Microsoft.VisualBasic.CompilerServices;
-
 namespace MBToolStripTest
 {
     [Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
