@@ -9,7 +9,7 @@ namespace MBToolStripTest
         {
             try
             {
-                if (disposing && components is object)
+                if (disposing && components != null)
                 {
                     components.Dispose();
                 }
